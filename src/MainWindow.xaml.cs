@@ -18,19 +18,21 @@ namespace RTE_Sample_Nuget
         public MainWindow()
         {
             InitializeComponent();
+            Directory.SetCurrentDirectory(System.AppDomain.CurrentDomain.BaseDirectory);
         }
        
         private void LoadHtml_Click(object sender, RoutedEventArgs e)
         {
-            // The relative file name resolves against the current working directory, which is the
-            // bin folder only when the program starts there. If the file is missing, nothing loads
-            // and no message is shown.
             if (File.Exists("helloworld_Modified.html"))
             {
                 using (Stream Html_Stream = File.OpenRead("helloworld_Modified.html"))
                 {
                     richTextBoxAdv.Load(Html_Stream, FormatType.Html);
                 }
+            }
+            else
+            {
+                msgBox.Text = "helloworld_Modified.html - not found in bin folder";
             }
         }
 
@@ -43,8 +45,7 @@ namespace RTE_Sample_Nuget
 
         private void LaunchHtml_Click(object sender, RoutedEventArgs e)
         {
-            // The relative path only works if chrome.exe can be found and starts in the same
-            // working directory.
+            // This only works if chrome.exe can be found.
             System.Diagnostics.Process.Start("chrome.exe", "helloworld_Modified.html");
         }
     }
